@@ -95,7 +95,7 @@ class FooBar
 	[STAThread]
 	static void Main(string[] args)
 	{
-		FooBar fb = new FooBar();
+		new FooBar();
 	}
 
 	public void MyMethod(string test)

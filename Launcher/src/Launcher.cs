@@ -5,7 +5,7 @@ class Launcher {
     [System.STAThread]
     static void Main(string[] args) {
         // All output comes from this constructor; Main discards the instance afterwards.
-        var launcher = new Launcher();
+        new Launcher();
 
     }
 
