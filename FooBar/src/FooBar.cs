@@ -16,19 +16,19 @@ class FooBar
 		Val2.Value += 2;
 		Val1 = new ReferencedClass();
 		Val1.Value += 1;
-		// Val2 holds 2 and Val1 holds 1 here, so Val2 becomes 3 and DoNothing prints "This is the
+		// Val2 holds 2 and Val1 holds 1 here, so Val2 becomes 3 and PrintValue prints "This is the
 		// Value : 3".
 		Val2.Value = Val2.Value + Val1.Value;
-		Val2.DoNothing();
+		Val2.PrintValue();
 		// StaticVal is shared by all FooBar instances, so this overwrites any earlier value rather
 		// than adding to it.
 		StaticVal.Value = 100;
-		StaticVal.DoNothing();
+		StaticVal.PrintValue();
 		// Prop stores into Val2, so this replaces the object printed above; the sum of 3 is
 		// dropped and the new value is 6.
 		Prop = new ReferencedClass();
 		Prop.Value += 6;
-		Prop.DoNothing();
+		Prop.PrintValue();
 	}
 
 	ReferencedClass Val1;
