@@ -2,10 +2,10 @@ using System;
 
 class FooBar
 {
-	public void WriteToScreenBefore(string test2)
+	public void WriteToScreenBefore(string text)
 	{
 
-		Console.WriteLine("Before: " + test2);
+		Console.WriteLine("Before: " + text);
 
 	}
 
@@ -98,20 +98,20 @@ class FooBar
 		new FooBar();
 	}
 
-	public void MyMethod(string test)
+	public void MyMethod(string text)
 	{
-		Console.WriteLine("MyMethod : " + test);
+		Console.WriteLine("MyMethod : " + text);
 	}
 
-	public void WriteToScreenAfter(string test2)
+	public void WriteToScreenAfter(string text)
 	{
-		Console.WriteLine("After: " + test2);
+		Console.WriteLine("After: " + text);
 	}
 
 
-	public void wrt(string test3)
+	public void wrt(string text)
 	{
-		Console.WriteLine("wrt : " + test3);
+		Console.WriteLine("wrt : " + text);
 	}
 
 
